@@ -221,8 +221,7 @@ namespace I2C_project
                     string TO = Convert.ToString(serial_data[3], 16).ToUpper();
 
                     // Single hex digits are padded to two so they compare as strings with the
-                    // stored parameters; a value stored without the padding, such as "A", never
-                    // matches "0A".
+                    // stored parameters, which are kept in the same form.
                     string I2CAdr_char = (MasterAddr.Length == 1) ? ("0" + MasterAddr) : (MasterAddr);
                     string SCL_CLK_L_char = (SCLCLK_L.Length == 1) ? ("0" + SCLCLK_L) : (SCLCLK_L);
                     string SCL_CLK_H_char = (SCLCLK_H.Length == 1) ? ("0" + SCLCLK_H) : (SCLCLK_H);
@@ -609,10 +608,8 @@ namespace I2C_project
                         My_length_write.WriteInput += tmp;
                     }
                 }
-                // Integer division means an odd count of hex digits passes when its half rounds
-                // down to the length; for example 3 digits pass a length of 1, and only the first
-                // two are sent.
-                if (My_length_write.WriteInput.Length / 2 != My_length_write.length_write_UInt)//文本框里面实际的输入数据长度
+                // Two hex digits per byte, so an odd count of digits never matches.
+                if (My_length_write.WriteInput.Length != 2 * My_length_write.length_write_UInt)//文本框里面实际的输入数据长度
                 {
                     MessageBox.Show("HEX写入栏的字节个数和写入长度不符", "错误");
                     My_length_write.flag_length_write = false;
@@ -687,23 +684,21 @@ namespace I2C_project
             /*获取从机的地址*/
 
             /*检测读取长度*/
+            if (textBox_length_read.Text == "")
+            {
+                MessageBox.Show("读取长度为空", "错误");
+                return;
+            }
+
             byte Read_length;
             try
             {
-                // The length must parse as a decimal byte, 0 to 255. Parsing comes before the
-                // empty check, so an empty box throws first and shows the parse error message
-                // instead.
+                // The length must parse as a decimal byte, 0 to 255.
                 Read_length = Convert.ToByte(textBox_length_read.Text.Substring(0, textBox_length_read.Text.Length), 10);
             }
             catch
             {
                 MessageBox.Show("读取“读取长度”出错", "错误");
-                return;
-            }
-
-            if (textBox_length_read.Text == "")
-            {
-                MessageBox.Show("读取长度为空", "错误");
                 return;
             }
 
@@ -806,10 +801,8 @@ namespace I2C_project
                 if (I2C_TimeOut < 128)
                 {
                     textBox_I2CTO_time.Enabled = true;
-                    // The product is integer arithmetic, so it truncates before it reaches
-                    // Math.Round, and the rounding step has no effect. Example: 0x33 = 51 gives 51
-                    // × 256000 / 57600 = 226.
-                    double Temp = I2C_TimeOut * 256000 / 57600;//四舍五入之前的时间
+                    // Example: 0x33 = 51 gives 51 × 256000 / 57600 = 226.67, rounded to 227.
+                    double Temp = I2C_TimeOut * 256000.0 / 57600;//四舍五入之前的时间
                     int Temp_I2CTO = (int)Math.Round(Temp, MidpointRounding.AwayFromZero);//四舍五入取整之后的时间
                     textBox_I2CTO_time.Text = Convert.ToString(Temp_I2CTO);
                     textBox_I2CTO_time.Enabled = false;
@@ -1020,7 +1013,7 @@ namespace I2C_project
                     MessageBox.Show("SCL低电平应大于10", "错误");
                 else
                 {
-                    My_I2C_master_parameter.master_I2CAdr = textBox_master_addr.Text;
+                    My_I2C_master_parameter.master_I2CAdr = Convert.ToByte(textBox_master_addr.Text, 16).ToString("X2");
 
                     string I2C_CLK_H;
                     string I2C_CLK_L;
@@ -1034,14 +1027,13 @@ namespace I2C_project
                     else if (checkBox_I2CCLK.Checked)
                     {
                         byte SCL_CLK_H = Convert.ToByte(textBox_I2CCLK_H.Text.ToString());
-                        // The widths are entered in decimal but stored as lower-case hex with no
-                        // padding; the readback compare pads to two upper-case digits, so a value
-                        // that gives letters, such as 26 → "1a", reports a mismatch.
-                        I2C_CLK_H = Convert.ToString(SCL_CLK_H, 16);
+                        // The widths are entered in decimal and stored as two upper-case hex
+                        // digits, as the readback compare forms them: 26 → "1A".
+                        I2C_CLK_H = SCL_CLK_H.ToString("X2");
                         My_I2C_master_parameter.SCL_CLK_H = I2C_CLK_H;
 
                         byte SCL_CLK_L = Convert.ToByte(textBox_I2CCLK_L.Text.ToString());
-                        I2C_CLK_L = Convert.ToString(SCL_CLK_L, 16);
+                        I2C_CLK_L = SCL_CLK_L.ToString("X2");
                         My_I2C_master_parameter.SCL_CLK_L = I2C_CLK_L;
                     }
 
@@ -1052,11 +1044,11 @@ namespace I2C_project
                     int I2C_TO_Temp_Int = Convert.ToByte(I2C_TO_Temp, 16) * 2;
                     if (checkBox_I2CTO.Checked)//I2CTO最低位是使能超时复位功能
                     {
-                        My_I2C_master_parameter.I2CTO = Convert.ToString((1 + I2C_TO_Temp_Int), 16).ToUpper();
+                        My_I2C_master_parameter.I2CTO = (1 + I2C_TO_Temp_Int).ToString("X2");
                     }
                     else if (!checkBox_I2CTO.Checked)
                     {
-                        My_I2C_master_parameter.I2CTO = Convert.ToString(I2C_TO_Temp_Int, 16).ToUpper();//使用大写16进制
+                        My_I2C_master_parameter.I2CTO = I2C_TO_Temp_Int.ToString("X2");//使用大写16进制
                     }
                     else
                     {
