@@ -68,12 +68,21 @@ namespace I2C_project
                 comboBox.SelectedIndex = 0;
         }
 
+        //'R' 寄存器… 'P'：按顺序读内部寄存器，每个寄存器回一个字节
+        private static void Read_registers(SerialPort serialPort, params byte[] registers)
+        {
+            ASCLL_command_ToByte command = new ASCLL_command_ToByte();
+            byte[] data = new byte[registers.Length + 2];
+            data[0] = command.ASCLL_R;
+            registers.CopyTo(data, 1);
+            data[data.Length - 1] = command.ASCLL_P;
+            serialPort.Write(data, 0, data.Length);
+        }
+
         //读I2CStat寄存器
         public static void Get_I2CStat_Fuction(SerialPort serialPort)
         {
-            ASCLL_command_ToByte command = new ASCLL_command_ToByte();
-            byte[] data = { command.ASCLL_R, 0x0A, command.ASCLL_P };
-            serialPort.Write(data, 0, data.Length);
+            Read_registers(serialPort, 0x0A);
         }
 
         //写I2CAdr、I2CClkL、I2CClkH、I2CTO
@@ -91,9 +100,7 @@ namespace I2C_project
         //读I2CAdr、I2CClkL、I2CClkH、I2CTO
         public static void Get_master_register_message(SerialPort serialPort)
         {
-            ASCLL_command_ToByte command = new ASCLL_command_ToByte();
-            byte[] data = { command.ASCLL_R, 0x06, 0x07, 0x08, 0x09, command.ASCLL_P };
-            serialPort.Write(data, 0, data.Length);
+            Read_registers(serialPort, 0x06, 0x07, 0x08, 0x09);
         }
 
         //波特率 = 7372800 / (16 + BRG)
@@ -117,9 +124,7 @@ namespace I2C_project
         //读BRG0、BRG1
         public static void Get_master_register_BPS(SerialPort serialPort)
         {
-            ASCLL_command_ToByte command = new ASCLL_command_ToByte();
-            byte[] data = { command.ASCLL_R, 0x00, 0x01, command.ASCLL_P };
-            serialPort.Write(data, 0, data.Length);
+            Read_registers(serialPort, 0x00, 0x01);
         }
 
         //单个字符的ASCII码
