@@ -2,8 +2,8 @@
 // watcher, then the real Program.Main of I2C_GUI.exe in this process.
 using System;
 using System.IO;
-using System.Linq;
 using System.IO.Ports;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;

@@ -9,7 +9,8 @@ namespace SC18IM700
 {
     public class Pty : IDisposable
     {
-        public readonly string Link, SlavePath;
+        public readonly string SlavePath;
+        readonly string link;
         readonly int master, slave;
 
         public Pty(string link)
@@ -19,7 +20,7 @@ namespace SC18IM700
                 throw new IOException("no pty");
             SlavePath = Marshal.PtrToStringAnsi(ptsname(master));
             slave = open(SlavePath, O_RDWR | O_NOCTTY);//held open, so the master never reads a hang-up
-            Link = link;
+            this.link = link;
             File.Delete(link);
             if (symlink(SlavePath, link) != 0)
                 throw new IOException("cannot link " + link);
@@ -47,7 +48,7 @@ namespace SC18IM700
 
         public void Dispose()
         {
-            File.Delete(Link);
+            File.Delete(link);
             close(slave);
             close(master);
         }
