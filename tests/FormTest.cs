@@ -80,7 +80,7 @@ public abstract class FormTest : IDisposable
         closer.Start();
         act();
         Until(() => text != null, ms);
-        Until(() => false, 100);//the handler that showed it returns
+        Until(() => !DataReceivedWatcher.Raising);//the handler that showed it returns
         return text;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO.Ports;
 using System.Linq;
 using System.Threading;
@@ -40,7 +41,7 @@ public class JobTests : FormTest
         string before = Text("textBox_write_histroy");
         Click("button_write_data");
         Assert.True(Until(() => Text("textBox_write_histroy") != before), "no write history");
-        Until(() => false, 100);//the handler that logged it returns
+        Until(() => !DataReceivedWatcher.Raising);//the handler that logged it returns
     }
 
     void Read(string register, string length, bool hex = true)
@@ -52,7 +53,7 @@ public class JobTests : FormTest
         string before = Text("textBox_read_histroy");
         Click("button_read_data");
         Assert.True(Until(() => Text("textBox_read_histroy") != before), "no read history");
-        Until(() => false, 1200);//the status asked after the read
+        Until(() => !F<System.Windows.Forms.Timer>("timer_register_I2CStat").Enabled && form.My_Temp.State == "idle" && !DataReceivedWatcher.Raising);//the status asked after the read
     }
 
     [Fact]
@@ -62,7 +63,8 @@ public class JobTests : FormTest
         var reader = new Thread(() =>
         {
             I2C_main started = null;
-            while (started == null || !started.IsHandleCreated)
+            var clock = Stopwatch.StartNew();
+            while (started == null || !started.IsHandleCreated || (started.My_Temp.State == null && clock.ElapsedMilliseconds < 10000))//Load has run
             {
                 Thread.Sleep(50);
                 try { started = Application.OpenForms.OfType<I2C_main>().FirstOrDefault(f => f != form); }
@@ -124,6 +126,7 @@ public class JobTests : FormTest
         Check("checkBox_RTS", true);
         Click("button_read_data");//unanswered while held in reset
         Assert.False(Until(() => Text("textBox_read_histroy") != "", 500));
+        Until(() => !F<System.Windows.Forms.Timer>("timer_register_I2CStat").Enabled);//its status query too
         Assert.Equal("已上电复位，I2C总线已就绪", Box(() => Check("checkBox_RTS", false)));
     }
 

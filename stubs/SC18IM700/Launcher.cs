@@ -17,6 +17,9 @@ namespace SC18IM700
     /// </summary>
     public static class DataReceivedWatcher
     {
+        /// <summary>True while a handler runs.</summary>
+        public static volatile bool Raising;
+
         public static void Start()
         {
             new Thread(Watch) { IsBackground = true }.Start();
@@ -37,7 +40,11 @@ namespace SC18IM700
                 foreach (Form form in forms)
                     foreach (FieldInfo field in form.GetType().GetFields())
                         if (field.GetValue(form) is SerialPort port && Waiting(port))
+                        {
+                            Raising = true;
                             raise.Invoke(port, new[] { chars });
+                            Raising = false;
+                        }
             }
         }
 
