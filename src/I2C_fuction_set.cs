@@ -48,6 +48,7 @@ namespace I2C_project
             public string State_radiobutton_write;
             public string Temp_write_addr;
             public string Temp_write_textbox_input;
+            public byte Temp_read_length;//读取长度，回复收全后才处理
             public int cnt_ReadByetNumber = 0;
             public int cnt_WriteByetNumber = 0;
         }

@@ -94,8 +94,8 @@ namespace I2C_project
         private void port_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             // BytesToRead is sampled once, so the buffer holds only the bytes already queued when
-            // the event fires; a reply split across two events is handled as two separate replies,
-            // each under whatever State is current at that moment.
+            // the event fires; a reply of known length that is not yet whole is left in the port
+            // for the next event.
             byte[] serial_data = new byte[serialPort1.BytesToRead];
             string data_ASCLL = string.Empty;
 
@@ -140,6 +140,7 @@ namespace I2C_project
                     }
                     break;
                 case "read":
+                    if (serial_data.Length < My_Temp.Temp_read_length) return;//未收全，等下一次接收
                     if (radioButton_read_Hex.Checked)
                     {
                         if (checkBox_register_read.Checked)
@@ -208,8 +209,7 @@ namespace I2C_project
                     My_Temp.cnt_ReadByetNumber += serial_data.Length;//读取个数计算
                     break;
                 case "MasterRegister":
-                    // This branch indexes serial_data[0] to [3] without a length check, so a reply
-                    // shorter than four bytes throws here on the serial port thread.
+                    if (serial_data.Length < 4) return;//四个寄存器未收全，等下一次接收
                     serialPort1.Read(serial_data, 0, serial_data.Length);
 
                     // The first byte is the 8-bit address with the direction bit at bit 0; halving
@@ -239,8 +239,8 @@ namespace I2C_project
                     }
                     break;
                 case "MasterBPS":
-                    // This branch assumes the reply holds the two baud registers, BRG0 first and
-                    // BRG1 second.
+                    // The reply holds the two baud registers, BRG0 first and BRG1 second.
+                    if (serial_data.Length < 2) return;//未收全，等下一次接收
                     serialPort1.Read(serial_data, 0, serial_data.Length);
                     string BRG0_temp = Convert.ToString(serial_data[0], 16).ToUpper();
                     string BRG1_temp = Convert.ToString(serial_data[1], 16).ToUpper();
@@ -341,11 +341,8 @@ namespace I2C_project
                                 // write's data or register.
                                 My_Temp.Temp_write_textbox_input = null;
                                 My_Temp.Temp_write_addr = null;
-                                // The counter adds the length from the text box as it reads now,
-                                // not the length that was sent, so editing the box between sending
-                                // and this reply changes the count. Convert.ToByte throws above
-                                // 255.
-                                My_Temp.cnt_WriteByetNumber += Convert.ToByte(textBox_length_write.Text);//写入个数计算
+                                // The counter adds the length that was sent.
+                                My_Temp.cnt_WriteByetNumber += My_length_write.length_write_UInt;//写入个数计算
                             }
                             break;
                         case 0xF1:
@@ -413,9 +410,8 @@ namespace I2C_project
             }
 
 
-            // Any reply, even an unrecognised one, drops the state back to idle, so each request
-            // expects exactly one DataReceived event; a second chunk of the same reply lands in
-            // the idle branch and is read and discarded there.
+            // Any handled reply, even an unrecognised one, drops the state back to idle; bytes
+            // after it land in the idle branch and are read and discarded there.
             My_Temp.State = "idle";//处理完之后，状态退回初始状态
             My_Temp.State_inside = "idle";
         }
@@ -474,10 +470,14 @@ namespace I2C_project
                 MessageBox.Show("从机地址为空", "错误");
                 return;
             }
+            if (Convert.ToByte(I2CAdr_write, 16) > 0x7F)
+            {
+                MessageBox.Show("从机地址应在00-7F之间", "错误");
+                return;
+            }
 
             // The 7-bit hex address is shifted left by one to make the write address byte; adding
-            // 1 sets the read bit. Example: 0x50 gives 0xA0 for write and 0xA1 for read. An
-            // address above 0x7F overflows the byte cast.
+            // 1 sets the read bit. Example: 0x50 gives 0xA0 for write and 0xA1 for read.
             int temp_I2CAdr_write = (Convert.ToByte(I2CAdr_write.ToString(), 16)) * 2;
             byte W_I2CAdr_write = (byte)temp_I2CAdr_write;
             byte W_I2CAdr_read = (byte)(1 + temp_I2CAdr_write);
@@ -583,9 +583,9 @@ namespace I2C_project
             My_length_write.WriteInput = "";
             try
             {
-                // The length must be decimal and fit a UInt16; anything else leaves the flag false
-                // and stops the write.
-                My_length_write.length_write_UInt = Convert.ToUInt16(textBox_length_write.Text.Substring(0,
+                // The length must be decimal and fit the frame's count byte; anything else leaves
+                // the flag false and stops the write.
+                My_length_write.length_write_UInt = Convert.ToByte(textBox_length_write.Text.Substring(0,
                                                       textBox_length_write.Text.Length),
                                                       10);
                 My_length_write.flag_length_write = true;
@@ -677,6 +677,11 @@ namespace I2C_project
                 MessageBox.Show("从机地址为空", "错误");
                 return;
             }
+            if (Convert.ToByte(I2CAdr_write, 16) > 0x7F)
+            {
+                MessageBox.Show("从机地址应在00-7F之间", "错误");
+                return;
+            }
 
             int temp_I2CAdr_write = (Convert.ToByte(I2CAdr_write.ToString(), 16)) * 2;
             byte W_I2CAdr_write = (byte)temp_I2CAdr_write;
@@ -701,6 +706,7 @@ namespace I2C_project
                 MessageBox.Show("读取“读取长度”出错", "错误");
                 return;
             }
+            My_Temp.Temp_read_length = Read_length;
 
             /*检测读取长度*/
 
@@ -763,8 +769,9 @@ namespace I2C_project
                 {
                     return;
                 }
-                UInt16 I2CCLK_H = Convert.ToUInt16(textBox_I2CCLK_H.Text.ToString());
-                UInt16 I2CCLK_L = Convert.ToUInt16(textBox_I2CCLK_L.Text.ToString());
+                // A value that is not a number gives 0, so it is reset like one below 10.
+                UInt16.TryParse(textBox_I2CCLK_H.Text, out UInt16 I2CCLK_H);
+                UInt16.TryParse(textBox_I2CCLK_L.Text, out UInt16 I2CCLK_L);
                 // The lower limit of 10 matches the range check in button_master_set_Click; an
                 // invalid value is reset to the default of 19 and an error is shown.
                 if (I2CCLK_H < 10)
@@ -795,9 +802,15 @@ namespace I2C_project
                 {
                     return;
                 }
-                // This timer fires while the user is still typing, so a value that is not hex
-                // throws here.
-                int I2C_TimeOut = Convert.ToUInt16(Setting_I2CTO.ToString(), 16);//这个函数实际是刷新过程之中的，可能在输入过程中，也有超出范围的数进来
+                int I2C_TimeOut;
+                try
+                {
+                    I2C_TimeOut = Convert.ToUInt16(Setting_I2CTO.ToString(), 16);//这个函数实际是刷新过程之中的，可能在输入过程中，也有超出范围的数进来
+                }
+                catch
+                {
+                    I2C_TimeOut = 128;//非十六进制或过大，按超出范围处理
+                }
                 if (I2C_TimeOut < 128)
                 {
                     textBox_I2CTO_time.Enabled = true;

@@ -151,7 +151,13 @@ public class JobTests : FormTest
         Set("textBox_I2CCLK_L", "9");
         Assert.Equal("SCL低电平宽应大于等于10", Box(() => { }));
         Assert.Equal("19", Text("textBox_I2CCLK_L"));
+        Set("textBox_I2CCLK_H", "x");//not a number
+        Assert.Equal("SCL高电平宽应大于等于10", Box(() => { }));
+        Assert.Equal("19", Text("textBox_I2CCLK_H"));
         Set("textBox_I2CTO", "80");
+        Assert.Equal("I2CTO[7:1]，请输入00-7F之间的数字", Box(() => { }));
+        Assert.Equal("33", Text("textBox_I2CTO"));
+        Set("textBox_I2CTO", "G");//not hex
         Assert.Equal("I2CTO[7:1]，请输入00-7F之间的数字", Box(() => { }));
         Assert.Equal("33", Text("textBox_I2CTO"));
     }

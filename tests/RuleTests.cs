@@ -93,4 +93,39 @@ public class RuleTests : FormTest
             }));
         }
     }
+
+    /// <summary>Writes the reply in two parts, with time for a DataReceived event between them.</summary>
+    static void InTwoParts(Pty pty, byte[] first, params byte[] second)
+    {
+        pty.Write(first);
+        Until(() => false, 300);
+        pty.Write(second);
+    }
+
+    [Fact]
+    public void A_reply_that_comes_in_two_parts_is_handled_whole()
+    {
+        using (var pty = new Pty(link))
+        {
+            Set("comboBox_COM", link);
+            Connect(pty, 0xF0, "I2C总线已就绪");
+            Assert.Equal("I2C主机设置成功", Box(() =>
+            {
+                Click("button_master_set");
+                Sent(pty);
+                InTwoParts(pty, new byte[] { 0x26, 0x13 }, 0x13, 0x66);
+            }));
+            Assert.Equal("已更新波特率", Box(() =>
+            {
+                Set("comboBox_bps", "115200");
+                Sent(pty);
+                Sent(pty);
+                InTwoParts(pty, new byte[] { 0x30 }, 0x00);
+            }));
+            Set("textBox_length_read", "3");
+            Click("button_read_data");
+            InTwoParts(pty, new byte[] { 0x61 }, 0x62, 0x63);
+            Assert.True(Until(() => Text("textBox_read_histroy").Contains("读取数据：61 62 63")));
+        }
+    }
 }
