@@ -16,7 +16,6 @@ public abstract class FormTest : IDisposable
 {
     static FormTest()
     {
-        Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");//Mono's input method breaks a box shown on a second thread
         Environment.CurrentDirectory = Path.GetDirectoryName(new Uri(typeof(I2C_main).Assembly.CodeBase).LocalPath);//the program's folder, not the shadow copy
         DataReceivedWatcher.Start();
     }

@@ -13,7 +13,8 @@ namespace SC18IM700
     /// <summary>
     /// Stand-in for the thread on which Windows raises SerialPort.DataReceived, which Mono never
     /// raises: while an open form's public SerialPort has bytes waiting, it calls Mono's internal
-    /// SerialPort.OnDataReceived, one call at a time.
+    /// SerialPort.OnDataReceived, one call at a time, on the form's thread, since Mono corrupts
+    /// its heap when the handler's message boxes are made on a second thread.
     /// </summary>
     public static class DataReceivedWatcher
     {
@@ -42,7 +43,9 @@ namespace SC18IM700
                         if (field.GetValue(form) is SerialPort port && Waiting(port))
                         {
                             Raising = true;
-                            raise.Invoke(port, new[] { chars });
+                            try { form.Invoke(new Action(() => { if (Waiting(port)) raise.Invoke(port, new[] { chars }); })); }
+                            catch (ObjectDisposedException) { }//closed meanwhile
+                            catch (InvalidOperationException) { }
                             Raising = false;
                         }
             }

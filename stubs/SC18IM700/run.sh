@@ -7,5 +7,5 @@ gcc -shared -fPIC -o "$here/modemlines.so" "$here/modemlines.c" -ldl
 dotnet build "$here/../../src/I2C_GUI.csproj" -v q -nologo
 dotnet build "$here/SC18IM700.csproj" -v q -nologo
 cd "$here/../../src/bin/Debug/net48"
-run=(env LD_PRELOAD="$here/modemlines.so" MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled mono "$here/bin/Debug/net48/SC18IM700.exe" /dev/ttyUSB0 I2C_GUI.exe)
+run=(env LD_PRELOAD="$here/modemlines.so" MONO_IOMAP=all mono "$here/bin/Debug/net48/SC18IM700.exe" /dev/ttyUSB0 I2C_GUI.exe)
 if [ -n "${DISPLAY:-}" ]; then exec "${run[@]}"; else exec xvfb-run -a -s -noreset "${run[@]}"; fi
