@@ -11,10 +11,10 @@ using System.Windows.Forms;
 namespace SC18IM700
 {
     /// <summary>
-    /// Stand-in for the thread on which Windows raises SerialPort.DataReceived, which Mono never
-    /// raises: while an open form's public SerialPort has bytes waiting, it calls Mono's internal
-    /// SerialPort.OnDataReceived, one call at a time, on the form's thread, since Mono corrupts
-    /// its heap when the handler's message boxes are made on a second thread.
+    /// Stand-in for Windows raising SerialPort.DataReceived, which Mono never raises: while an open
+    /// form's public SerialPort has bytes waiting, it calls Mono's internal OnDataReceived, one
+    /// call at a time, on the form's thread, since Mono corrupts its heap when the handler's
+    /// message boxes are made on a second thread.
     /// </summary>
     public static class DataReceivedWatcher
     {
