@@ -9,7 +9,7 @@ using I2C_project;
 using SC18IM700;
 using Xunit;
 
-/// <summary>One test a job (J1-J13), against the SC18IM700 stand-in.</summary>
+/// <summary>One test a job, against the SC18IM700 stand-in.</summary>
 public class JobTests : FormTest
 {
     readonly Chip chip;
@@ -57,7 +57,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J1_start_opens_the_window_with_its_defaults()
+    public void Start_opens_the_window_with_its_defaults()
     {
         string[] seen = null;
         var reader = new Thread(() =>
@@ -89,7 +89,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J2_scan_refills_the_port_box_only_while_disconnected()
+    public void Scan_refills_the_port_box_only_while_disconnected()
     {
         F<ComboBox>("comboBox_COM").Items.Clear();
         Click("button_scan_bps");
@@ -99,7 +99,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J3_connect_asks_the_bus_status_and_disconnect_closes()
+    public void Connect_asks_the_bus_status_and_disconnect_closes()
     {
         Connect();
         Assert.True(form.serialPort1.IsOpen);
@@ -110,7 +110,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J3_connect_refuses_an_empty_or_unusable_port()
+    public void Connect_refuses_an_empty_or_unusable_port()
     {
         Set("comboBox_COM", "");
         Assert.Equal("串口为空", Box(() => Click("button_serial_open")));
@@ -120,7 +120,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J4_RTS_holds_the_bridge_in_reset_until_released()
+    public void RTS_holds_the_bridge_in_reset_until_released()
     {
         Connect();
         Check("checkBox_RTS", true);
@@ -131,7 +131,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J5_master_setup_writes_and_reads_back_the_registers()
+    public void Master_setup_writes_and_reads_back_the_registers()
     {
         Connect();
         Check("checkBox_I2CCLK", true);
@@ -143,7 +143,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J6_SCL_and_timeout_are_shown_and_out_of_range_values_reset()
+    public void SCL_and_timeout_are_shown_and_out_of_range_values_reset()
     {
         Check("checkBox_I2CCLK", true);
         Check("checkBox_I2CTO", true);
@@ -163,7 +163,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J7_AT24C0X_mode_excludes_standard_and_addresses_0x50()
+    public void AT24C0X_mode_excludes_standard_and_addresses_0x50()
     {
         Connect();
         Check("checkBox_Slave_Set_AT24C0X", true);
@@ -177,7 +177,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J8_write_logs_the_history_and_counts_the_bytes()
+    public void Write_logs_the_history_and_counts_the_bytes()
     {
         Connect();
         Write("10", "3", "11 22 33");
@@ -189,7 +189,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J9_read_shows_the_slave_bytes_and_counts_them()
+    public void Read_shows_the_slave_bytes_and_counts_them()
     {
         Connect();
         Write("20", "3", "abc", hex: false);
@@ -203,7 +203,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J10_baud_change_is_written_to_the_bridge_and_read_back()
+    public void Baud_change_is_written_to_the_bridge_and_read_back()
     {
         Connect();
         Assert.Equal("已更新波特率", Box(() => Set("comboBox_bps", "115200"), 8000));
@@ -213,7 +213,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J11_serial_log_shows_writes_and_replies_and_clears()
+    public void Serial_log_shows_writes_and_replies_and_clears()
     {
         Connect();
         Click("button_HexDebug");
@@ -231,7 +231,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J12_clear_buttons_empty_the_histories()
+    public void Clear_buttons_empty_the_histories()
     {
         Connect();
         Write("00", "1", "01");
@@ -242,7 +242,7 @@ public class JobTests : FormTest
     }
 
     [Fact]
-    public void J13_help_items_open_documents_in_the_program_folder()
+    public void Help_items_open_documents_in_the_program_folder()
     {
         var items = F<ToolStripMenuItem>("帮助ToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().ToList();
         Assert.Equal(5, items.Count);
