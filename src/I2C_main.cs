@@ -478,7 +478,7 @@ namespace I2C_project
 
             // The 7-bit hex address is shifted left by one to make the write address byte; adding
             // 1 sets the read bit. Example: 0x50 gives 0xA0 for write and 0xA1 for read.
-            int temp_I2CAdr_write = (Convert.ToByte(I2CAdr_write.ToString(), 16)) * 2;
+            int temp_I2CAdr_write = Convert.ToByte(I2CAdr_write, 16) * 2;
             byte W_I2CAdr_write = (byte)temp_I2CAdr_write;
             byte W_I2CAdr_read = (byte)(1 + temp_I2CAdr_write);
 
@@ -505,7 +505,7 @@ namespace I2C_project
                     MessageBox.Show("读取二级地址出错", "错误");
                     return;
                 }
-                byte W_Write_register_addr = Convert.ToByte(Write_register_addr.ToString(), 16);
+                byte W_Write_register_addr = Convert.ToByte(Write_register_addr, 16);
 
                 // Frame layout: S, address, count, register, data..., P, so the buffer size is
                 // data length + 5.
@@ -585,9 +585,7 @@ namespace I2C_project
             {
                 // The length must be decimal and fit the frame's count byte; anything else leaves
                 // the flag false and stops the write.
-                My_length_write.length_write_UInt = Convert.ToByte(textBox_length_write.Text.Substring(0,
-                                                      textBox_length_write.Text.Length),
-                                                      10);
+                My_length_write.length_write_UInt = Convert.ToByte(textBox_length_write.Text, 10);
                 My_length_write.flag_length_write = true;
             }
             catch
@@ -683,7 +681,7 @@ namespace I2C_project
                 return;
             }
 
-            int temp_I2CAdr_write = (Convert.ToByte(I2CAdr_write.ToString(), 16)) * 2;
+            int temp_I2CAdr_write = Convert.ToByte(I2CAdr_write, 16) * 2;
             byte W_I2CAdr_write = (byte)temp_I2CAdr_write;
             byte W_I2CAdr_read = (byte)(1 + temp_I2CAdr_write);
             /*获取从机的地址*/
@@ -699,7 +697,7 @@ namespace I2C_project
             try
             {
                 // The length must parse as a decimal byte, 0 to 255.
-                Read_length = Convert.ToByte(textBox_length_read.Text.Substring(0, textBox_length_read.Text.Length), 10);
+                Read_length = Convert.ToByte(textBox_length_read.Text, 10);
             }
             catch
             {
@@ -728,11 +726,11 @@ namespace I2C_project
                     MessageBox.Show("读取二级地址出错", "错误");
                     return;
                 }
-                byte W_Read_register_addr = Convert.ToByte(Read_register_addr.ToString(), 16);
+                byte W_Read_register_addr = Convert.ToByte(Read_register_addr, 16);
                 // With a register, a write of one byte sets the register pointer, then a repeated
                 // start with the read address reads Read_length bytes, and a single stop ends
                 // both.
-                byte[] Send_Read_Data_WithSubAddr = new byte[8] { My_ASCLL_command_ToByte.ASCLL_S, W_I2CAdr_write, Convert.ToByte("01".ToString(), 16), W_Read_register_addr,
+                byte[] Send_Read_Data_WithSubAddr = new byte[8] { My_ASCLL_command_ToByte.ASCLL_S, W_I2CAdr_write, 1, W_Read_register_addr,
                                                           My_ASCLL_command_ToByte.ASCLL_S, W_I2CAdr_read, Read_length, My_ASCLL_command_ToByte.ASCLL_P };
                 serialPort1.Write(Send_Read_Data_WithSubAddr, 0, Send_Read_Data_WithSubAddr.Length);
             }
@@ -805,7 +803,7 @@ namespace I2C_project
                 int I2C_TimeOut;
                 try
                 {
-                    I2C_TimeOut = Convert.ToUInt16(Setting_I2CTO.ToString(), 16);//这个函数实际是刷新过程之中的，可能在输入过程中，也有超出范围的数进来
+                    I2C_TimeOut = Convert.ToUInt16(Setting_I2CTO, 16);//这个函数实际是刷新过程之中的，可能在输入过程中，也有超出范围的数进来
                 }
                 catch
                 {
@@ -1039,13 +1037,13 @@ namespace I2C_project
                     }
                     else if (checkBox_I2CCLK.Checked)
                     {
-                        byte SCL_CLK_H = Convert.ToByte(textBox_I2CCLK_H.Text.ToString());
+                        byte SCL_CLK_H = Convert.ToByte(textBox_I2CCLK_H.Text);
                         // The widths are entered in decimal and stored as two upper-case hex
                         // digits, as the readback compare forms them: 26 → "1A".
                         I2C_CLK_H = SCL_CLK_H.ToString("X2");
                         My_I2C_master_parameter.SCL_CLK_H = I2C_CLK_H;
 
-                        byte SCL_CLK_L = Convert.ToByte(textBox_I2CCLK_L.Text.ToString());
+                        byte SCL_CLK_L = Convert.ToByte(textBox_I2CCLK_L.Text);
                         I2C_CLK_L = SCL_CLK_L.ToString("X2");
                         My_I2C_master_parameter.SCL_CLK_L = I2C_CLK_L;
                     }
