@@ -259,8 +259,7 @@ namespace I2C_project
                     serialPort1.Read(serial_data, 0, serial_data.Length);
                     // Only the first status byte is examined; any further bytes in the same read
                     // are dropped.
-                    ushort state = serial_data[0];
-                    switch (state)
+                    switch (serial_data[0])
                     {
                         case 0xF0:
                             // History and counters are updated only for a write; after a read the
