@@ -78,7 +78,7 @@ namespace I2C_project
             skinEngine1.SkinFile = "Data_Self\\Skin\\office2007.ssk";
 
             //由于一半数据无需记录下来，不需要再变量表里面赋值，只用在这里简单备份
-            My_Temp.State = "idle";
+            My_Temp.State = My_Receive_State.State_idle;
 
             //串口“数据输入”事件
             serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(port_DataReceived);
@@ -264,7 +264,7 @@ namespace I2C_project
                         case 0xF0:
                             // History and counters are updated only for a write; after a read the
                             // status is fetched but, on success, nothing is shown.
-                            if (My_Temp.State_inside == "write")
+                            if (My_Temp.State_inside == My_Receive_State.State_write)
                             {
                                 switch (My_Temp.State_radiobutton_write)
                                 {
@@ -368,7 +368,7 @@ namespace I2C_project
             {
                 // Only a read keeps the text form for ASCII mode; every other reply, such as
                 // status or register replies, is logged as hex.
-                if (My_Temp.State == "read")
+                if (My_Temp.State == My_Receive_State.State_read)
                 {
                     if (radioButton_read_Hex.Checked)
                     {
@@ -411,8 +411,8 @@ namespace I2C_project
 
             // Any handled reply, even an unrecognised one, drops the state back to idle; bytes
             // after it land in the idle branch and are read and discarded there.
-            My_Temp.State = "idle";//处理完之后，状态退回初始状态
-            My_Temp.State_inside = "idle";
+            My_Temp.State = My_Receive_State.State_idle;//处理完之后，状态退回初始状态
+            My_Temp.State_inside = My_Receive_State.State_idle;
         }
 
         /********************************
