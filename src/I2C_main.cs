@@ -161,13 +161,13 @@ namespace I2C_project
                         }
 
                         serialPort1.Read(serial_data, 0, serial_data.Length);//一次性读取全部数据
-                        foreach (byte ddd in serial_data)
+                        foreach (byte data_byte in serial_data)
                         {
                             // Bytes are shown as two upper-case hex digits followed by a space;
                             // for example 0x0A becomes "0A ".
-                            string a = Convert.ToString(ddd, 16).ToUpper();
+                            string data_hex = Convert.ToString(data_byte, 16).ToUpper();
                             this.Invoke(new EventHandler(delegate
-                            { textBox_read_histroy.AppendText(((a.Length == 1) ? ("0" + a) : (a)) + " "); }));
+                            { textBox_read_histroy.AppendText(((data_hex.Length == 1) ? ("0" + data_hex) : (data_hex)) + " "); }));
                         }
                         this.Invoke(new EventHandler(delegate
                         { textBox_read_histroy.AppendText(Environment.NewLine); }));
@@ -375,11 +375,11 @@ namespace I2C_project
                         this.Invoke(new EventHandler(delegate
                         { textBox_Debug_ReceiveHistroy.AppendText("HEX->>"); }));
 
-                        foreach (byte ddd in serial_data)
+                        foreach (byte data_byte in serial_data)
                         {
-                            string a = Convert.ToString(ddd, 16).ToUpper();
+                            string data_hex = Convert.ToString(data_byte, 16).ToUpper();
                             this.Invoke(new EventHandler(delegate
-                            { textBox_Debug_ReceiveHistroy.AppendText(((a.Length == 1) ? ("0" + a) : (a)) + " "); }));
+                            { textBox_Debug_ReceiveHistroy.AppendText(((data_hex.Length == 1) ? ("0" + data_hex) : (data_hex)) + " "); }));
                         }
                         this.Invoke(new EventHandler(delegate
                         { textBox_Debug_ReceiveHistroy.AppendText(Environment.NewLine); }));
@@ -397,11 +397,11 @@ namespace I2C_project
                     this.Invoke(new EventHandler(delegate
                     { textBox_Debug_ReceiveHistroy.AppendText("HEX->>"); }));
 
-                    foreach (byte ddd in serial_data)
+                    foreach (byte data_byte in serial_data)
                     {
-                        string a = Convert.ToString(ddd, 16).ToUpper();
+                        string data_hex = Convert.ToString(data_byte, 16).ToUpper();
                         this.Invoke(new EventHandler(delegate
-                        { textBox_Debug_ReceiveHistroy.AppendText(((a.Length == 1) ? ("0" + a) : (a)) + " "); }));
+                        { textBox_Debug_ReceiveHistroy.AppendText(((data_hex.Length == 1) ? ("0" + data_hex) : (data_hex)) + " "); }));
                     }
                     this.Invoke(new EventHandler(delegate
                     { textBox_Debug_ReceiveHistroy.AppendText(Environment.NewLine); }));
