@@ -193,8 +193,7 @@ namespace I2C_project
                         }
 
                         // ASCII mode reads with ReadExisting instead of Read, so serial_data stays
-                        // all zeros; its length still feeds the read counter and the hex debug log
-                        // below prints those zeros.
+                        // all zeros; its length still feeds the read counter.
                         data_ASCLL = serialPort1.ReadExisting();//ASCLL码读取全部
                         this.Invoke(new EventHandler(delegate
                         { textBox_read_histroy.AppendText(data_ASCLL); }));
